@@ -7,7 +7,7 @@ public class AFKResources : PartModule
     [KSPField(guiActive = true)]
     public float RatePerSecond = 0f;
     [KSPField(isPersistant = true, guiActive = true)]
-    public float lastUpdate = 0f;
+    public double lastUpdate = 0;
 
     public override void OnLoad(ConfigNode node)
     {
@@ -26,7 +26,6 @@ public class AFKResources : PartModule
 
     public override void OnUpdate()
     {
-        // Stored as float, so large universal times lose precision between saves.
-        lastUpdate = (float)Planetarium.GetUniversalTime();
+        lastUpdate = Planetarium.GetUniversalTime();
     }
 }
